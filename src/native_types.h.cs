@@ -137,7 +137,7 @@ internal struct SCA_SCAInterface
 	private long _storage;
 };
 [StructLayout(LayoutKind.Sequential, Size = 40)]
-internal struct SCA_SCAResult
+public struct SCA_SCAResult
 {
 	private long _storage;
 };

@@ -92,3 +92,25 @@ namespace SCA
 		private long _storage;
 	};
 };
+namespace SCA
+{
+	public interface SCAIDotNetFactoryAccess
+	{
+	};
+};
+namespace SCA
+{
+	/// <summary>
+	/// The native runtime's service publisher and provider; opaque to managed code.
+	/// </summary>
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
+	internal struct SCAIServicePublisherInterface
+	{
+		private long _storage;
+	};
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
+	internal struct SCAIServiceProviderInterface
+	{
+		private long _storage;
+	};
+};
