@@ -10,13 +10,13 @@ namespace SCA
 	internal static class SCARuntime
 	{
 		private static readonly Dictionary<long, object> m_services = new Dictionary<long, object>();
-		private static long m_lastProxyId;
 
 		public static long registerService(object service)
 		{
-			m_lastProxyId = m_lastProxyId + 1;
-			m_services.Add(m_lastProxyId, service);
-			return m_lastProxyId;
+			// Services are never removed, so the next id is one past their count.
+			long proxyId = m_services.Count + 1;
+			m_services.Add(proxyId, service);
+			return proxyId;
 		}
 
 		public static object invoke(long proxyId, string methodName, object[] args)
