@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
 using System.IO;
 using System.Reflection;
 using DotNetSubComponentManager;
@@ -19,6 +22,18 @@ public class BridgeTests
 	[Fact]
 	public unsafe void AddRefHandsOutNextIdAsHandleAndTracesIt()
 	{
+		long[] handles = new long[200000];
+		Barrier start = new Barrier(2);
+		Action<int> fill = offset =>
+		{
+			start.SignalAndWait();
+			for (int i = offset; i < handles.Length; i += 2)
+			{
+				handles[i] = (long)DotNetObjTable.addRef(i);
+			}
+		};
+		Task.WaitAll(Task.Run(() => fill(0)), Task.Run(() => fill(1)));
+		Assert.Equal(handles.Length, new HashSet<long>(handles).Count);
 		object first = new object();
 		string second = "second object";
 		StringWriter trace = new StringWriter();

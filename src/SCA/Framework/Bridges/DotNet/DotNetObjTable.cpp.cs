@@ -15,19 +15,22 @@ namespace SCA.Framework.Bridges.DotNet
 	{
 		public unsafe static void* addRef(object obj)
 		{
-			// Ids come from a counter that only increases and is never reused; the increment is
-			// not locked, so concurrent calls could produce the same id.
-			Module1.hl = Module1.hl + 1;
-			if (Module1.gv)
+			// Ids come from a counter that only increases and is never reused; the table's lock
+			// keeps concurrent calls from getting the same id.
+			lock (m_ht)
 			{
-				long newAddress = Module1.hl;
-				Console.WriteLine("[NB] " + "addRef .NET newaddr= " + newAddress.ToString());
-				Console.WriteLine("[NB] " + "addRef .NET obj= " + obj);
+				Module1.hl = Module1.hl + 1;
+				if (Module1.gv)
+				{
+					long newAddress = Module1.hl;
+					Console.WriteLine("[NB] " + "addRef .NET newaddr= " + newAddress.ToString());
+					Console.WriteLine("[NB] " + "addRef .NET obj= " + obj);
+				}
+				// Hashtable.Add throws on a duplicate key, so two callers getting the same id would
+				// make the second one fail.
+				m_ht.Add((long)Module1.hl, obj);
+				return Module1.amw(Module1.hl);
 			}
-			// Hashtable.Add throws on a duplicate key, so two callers getting the same id would
-			// make the second one fail.
-			m_ht.Add((long)Module1.hl, obj);
-			return Module1.amw(Module1.hl);
 		}
 		private static Hashtable m_ht = new Hashtable();
 	};
