@@ -22,13 +22,12 @@ namespace SCA.Framework.Bridges.DotNet
 				Module1.hl = Module1.hl + 1;
 				if (Module1.gv)
 				{
-					long newAddress = Module1.hl;
-					Console.WriteLine("[NB] " + "addRef .NET newaddr= " + newAddress.ToString());
+					Console.WriteLine("[NB] " + "addRef .NET newaddr= " + Module1.hl.ToString());
 					Console.WriteLine("[NB] " + "addRef .NET obj= " + obj);
 				}
 				// Hashtable.Add throws on a duplicate key, so two callers getting the same id would
 				// make the second one fail.
-				m_ht.Add((long)Module1.hl, obj);
+				m_ht.Add(Module1.hl, obj);
 				return Module1.amw(Module1.hl);
 			}
 		}
