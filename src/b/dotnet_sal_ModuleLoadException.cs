@@ -57,7 +57,7 @@ namespace b
 			// Missing inner or nested exceptions print as empty text rather than throwing.
 			string inner = InnerException != null ? InnerException.ToString() : string.Empty;
 			string nested = NestedException != null ? NestedException.ToString() : string.Empty;
-			return string.Format(formatString, GetType(), Message ?? string.Empty, inner ?? string.Empty, nested ?? string.Empty);
+			return string.Format(formatString, GetType(), Message ?? string.Empty, inner, nested);
 		}
 		/// <summary>
 		/// Adds the nested exception on top of the base data; the key must match the
